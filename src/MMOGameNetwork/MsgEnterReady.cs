@@ -135,8 +135,7 @@ namespace MMOGameNetwork
         }
 
         /// <summary>
-        /// Unlike the other packets this always returns true, even when the parse yields null, so
-        /// MapId or HideObjs can then throw.
+        /// Returns false on a null reply, like the other packets.
         /// </summary>
         public override bool Deserialize(MemoryStream_LittleEndian rec)
         {
@@ -144,7 +143,7 @@ namespace MMOGameNetwork
             //执行反序列化消息包
             RecvData = PBMessagenHandle.Deserialize<S2CRoomInfo>(rec);
 
-            return true;
+            return RecvData != null;
         }
 
 
