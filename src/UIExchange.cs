@@ -46,7 +46,7 @@ public class UIExchange : MonoBehaviour {
 		// An empty code shows a toast and sends nothing.
 		if(string.IsNullOrEmpty(code.value))
 		{
-			Helper.ToastShow("05102");
+			ToastHelper.ToastShow("05102");
 			return;
 		}
 		

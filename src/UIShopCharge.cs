@@ -479,7 +479,7 @@ public class UIShopCharge : MonoBehaviour
     /// <param name="go"></param>
     public void BuyFirstPack(GameObject go)
     {
-        Helper.ToastShow("02322", false);
+        ToastHelper.ToastShow("02322", false);
         MM.CopyText("游戏Tap");
     }
 
@@ -490,7 +490,7 @@ public class UIShopCharge : MonoBehaviour
     public void clickWeekPack(GameObject go)
     {
         MM.CopyText("每周福利");
-        Helper.ToastShow("02328", false);
+        ToastHelper.ToastShow("02328", false);
     }
 
     ///钻石不足回调

@@ -118,7 +118,7 @@ public class UISuggest : MonoBehaviour {
 		// Only the message is required; an empty message shows a toast and nothing is sent.
 		if (suggestMsg.value == string.Empty)
 		{
-			Helper.ToastShow("05011");
+			ToastHelper.ToastShow("05011");
 			return;
 		}
 		// The submit path is the same as Submit; the two buttons differ only in which one InitData
@@ -135,7 +135,7 @@ public class UISuggest : MonoBehaviour {
 
 		if (suggestMsg.value == string.Empty)
 		{
-			Helper.ToastShow("05011");
+			ToastHelper.ToastShow("05011");
 			return;
 		}
 		User.Local.SubmitIdea(quType, suggestMsg.value,contactwayMsg.value,MessageManager.Instance.VCode.ToString(),SubmitSuccess);

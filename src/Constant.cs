@@ -1,0 +1,8 @@
+public class Constant
+{
+	public enum LanguageType
+	{
+		ZH = 1,
+		EN = 2
+	}
+}
