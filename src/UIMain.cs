@@ -14,7 +14,7 @@ public class UIMain : MonoBehaviour
 		buttons = transform.Find("buttons").gameObject;
 		UIEventListener.Get(transform.Find("buttons/shop").gameObject).onClick = OpenShop;
 		UIEventListener.Get(transform.Find("buttons/settings").gameObject).onClick = OpenSettings;
-		UIEventListener.Get(transform.Find("buttons/feedback").gameObject).onClick = go => UIMgr.GetInstance().SuggestPanel.SetActive(true);
+		UIEventListener.Get(transform.Find("buttons/feedback").gameObject).onClick = OpenFeedback;
 		UIEventListener.Get(transform.Find("buttons/notices").gameObject).onClick = go => UIMgr.GetInstance().NoticePanel.SetActive(true);
 		UIEventListener.Get(transform.Find("buttons/maps").gameObject).onClick = go => UIMgr.GetInstance().RoomPanel.SetActive(true);
 		UIEventListener.Get(transform.Find("buttons/start").gameObject).onClick = go => User.Local.StartMatching(EnterRoom);
@@ -32,6 +32,15 @@ public class UIMain : MonoBehaviour
 	{
 		buttons.SetActive(false);
 		UIMgr.GetInstance().ShopPanel.SetActive(true);
+	}
+
+	/// <summary>
+	/// The form's submit buttons follow the count of feedbacks sent so far.
+	/// </summary>
+	void OpenFeedback(GameObject go)
+	{
+		UIMgr.GetInstance().SuggestPanel.SetActive(true);
+		UIMgr.GetInstance().SuggestPanel.GetComponent<UISuggest>().InitData();
 	}
 
 	void OpenSettings(GameObject go)

@@ -44,6 +44,11 @@ public class GameServer
 	readonly ServerData data;
 	int rooms;
 
+	/// <summary>
+	/// Every message that came in: its id and body.
+	/// </summary>
+	public readonly List<KeyValuePair<short, byte[]>> Received = new List<KeyValuePair<short, byte[]>>();
+
 	public GameServer(int port, ServerData data)
 	{
 		listener = new TcpListener(IPAddress.Loopback, port);
@@ -113,6 +118,7 @@ public class GameServer
 	void Handle(Session session, short id, MemoryStream body)
 	{
 		Console.WriteLine("Server: message " + id);
+		Received.Add(new KeyValuePair<short, byte[]>(id, body.ToArray()));
 		switch (id)
 		{
 			case 1001:

@@ -99,7 +99,7 @@ namespace UnityEngine
             Type type;
             if (!types.TryGetValue(name, out type))
             {
-                Queue<AssemblyName> pending = new Queue<AssemblyName>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName()));
+                Queue<AssemblyName> pending = new Queue<AssemblyName>(AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).Select(a => a.GetName()));
                 HashSet<string> seen = new HashSet<string>();
                 while (type == null && pending.Count > 0)
                 {

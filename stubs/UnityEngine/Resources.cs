@@ -23,7 +23,7 @@ namespace UnityEngine
                         return null;
                     }
                     string text = File.ReadAllText(file);
-                    asset = text.StartsWith(".\t") ? (Object)Prefab.Build(Path.GetFileName(path), text) : new TextAsset(text);
+                    asset = text.Length > 1 && text[0] == '.' && char.IsWhiteSpace(text[1]) ? (Object)Prefab.Build(Path.GetFileName(path), text) : new TextAsset(text);
                     loaded[path] = asset;
                 }
                 return asset;
