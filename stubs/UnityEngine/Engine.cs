@@ -20,14 +20,6 @@ namespace UnityEngine
         public static bool running { get; internal set; } = true;
 
         /// <summary>
-        /// The objects at the top of the scene.
-        /// </summary>
-        public static IList<GameObject> Roots
-        {
-            get { return roots.AsReadOnly(); }
-        }
-
-        /// <summary>
         /// One frame: Start for what is new, Update, then one step of each coroutine.
         /// </summary>
         public static void Frame()
@@ -244,7 +236,6 @@ namespace UnityEngine
 
     public enum RuntimePlatform
     {
-        WindowsPlayer = 2,
         IPhonePlayer = 8,
         Android = 11,
         LinuxPlayer = 13

@@ -35,11 +35,6 @@ namespace UnityEngine
         {
             get { return new Vector3(1f, 1f, 1f); }
         }
-
-        public override string ToString()
-        {
-            return "(" + x + ", " + y + ", " + z + ")";
-        }
     }
 
     public static class Mathf

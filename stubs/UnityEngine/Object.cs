@@ -80,25 +80,14 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Destroys a GameObject with its children, or one component: disabled first, then OnDestroy
-        /// for what had woken.
+        /// Destroys a GameObject with its children: disabled first, then OnDestroy for what had
+        /// woken.
         /// </summary>
         public static void Destroy(Object obj)
         {
-            if (obj == null)
-            {
-                return;
-            }
-            GameObject go = obj as GameObject;
+            GameObject go = (GameObject)obj;
             if (go == null)
             {
-                Component component = (Component)obj;
-                if (component.gameObject.activeInHierarchy)
-                {
-                    Engine.Disable(component as MonoBehaviour);
-                }
-                Engine.DestroyComponent(component);
-                component.gameObject.components.Remove(component);
                 return;
             }
             if (go.activeInHierarchy)
@@ -134,11 +123,6 @@ namespace UnityEngine
         public static bool operator !=(Object a, Object b)
         {
             return !(a == b);
-        }
-
-        public static implicit operator bool(Object o)
-        {
-            return o != null;
         }
 
         public override bool Equals(object other)

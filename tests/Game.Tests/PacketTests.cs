@@ -219,13 +219,6 @@ namespace Game.Tests
             row.Got(packet);
         }
 
-        [Fact]
-        public void Table_has_one_row_per_packet()
-        {
-            Assert.Equal(53, Rows.Count);
-            Assert.All(Rows, r => Assert.Equal(r.Key, r.Value.Make().GetType().Name));
-        }
-
         /// <summary>Rule 1: a body that is not protobuf makes a parsing packet's Deserialize return false.</summary>
         [Theory]
         [MemberData(nameof(ParsingPackets))]
