@@ -169,7 +169,8 @@ public class UISuggest : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Called from Start, so it runs once per instance; the buttons reflect the count at that time.
+	/// Called from Start and each time the lobby's feedback button opens the form, so the buttons
+	/// reflect the count at that time.
 	/// </summary>
 	public void InitData()
 	{
