@@ -164,9 +164,10 @@ public class GameServer
 	{
 		S2CVoucher result = new S2CVoucher();
 		List<PbItem> items;
-		if (data.usedVouchers.Contains(code) || !data.vouchers.TryGetValue(code, out items))
+		bool used = data.usedVouchers.Contains(code);
+		if (used || !data.vouchers.TryGetValue(code, out items))
 		{
-			result.desc = data.usedVouchers.Contains(code) ? data.usedVoucherDesc : data.unknownVoucherDesc;
+			result.desc = used ? data.usedVoucherDesc : data.unknownVoucherDesc;
 			return result;
 		}
 		result.result = true;
