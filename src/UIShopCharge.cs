@@ -102,9 +102,9 @@ public class UIShopCharge : MonoBehaviour
 
     void ChangeLanguage() 
     {
-        if (GL.Language == 1)//中文
+        if (GL.Language == 1 || GL.Language == 3)//中文、繁体
         {
-            string suffix = "元  购买";
+            string suffix = GL.Language == 3 ? "元  購買" : "元  购买";
             for (int i = 1; i <= 3; i++)
             {
                 // Prices are stored in rmb divided by 100 for display, so an rmb value of 600
@@ -114,7 +114,7 @@ public class UIShopCharge : MonoBehaviour
                 // in Init instead of a store purchase.
                 if (!User.Local.IsOnCheck && i == 1)
                 {
-                    relationCoins[GameSettings.TORVATRAShopCfg.GetData(i).markId].price.text = "免费领取";
+                    relationCoins[GameSettings.TORVATRAShopCfg.GetData(i).markId].price.text = GL.Language == 3 ? "免費領取" : "免费领取";
                 }
             }
 
@@ -379,9 +379,9 @@ public class UIShopCharge : MonoBehaviour
                     UIEventListener.Get(relationGift[i.ToString()].buyBtn).onClick -= BuyGift;
                 }
             }
-            // This uses the same condition under which firstPack was built, so firstPack is not
-            // null here.
-            if (!User.Local.IsOnCheck&&!User.Local.IsGetFreeGift)
+            // The first part is the condition under which firstPack was built, so firstPack is
+            // not null here; it is marked only once id 13 is bought.
+            if (!User.Local.IsOnCheck&&!User.Local.IsGetFreeGift&&User.Local.haveBuyChargeIds.Contains(13))
             {
                 firstPack.itemObj.name = (GameSettings.TORVATRAShopCfg.GetData(13).list + 20).ToString();
                 firstPack.buyBtn.transform.FindChild("priceText").gameObject.SetActive(false);
@@ -681,8 +681,8 @@ public class UIShopCharge : MonoBehaviour
                 col.buyBtn = item.FindChild("select").gameObject;
                 col.buyBtn.name = id.ToString();
                 item.name = "1";
-                // The weekly handler is added each time this branch runs. Repeated calls leave
-                // several clickWeekPack subscriptions on the button.
+                // The row was just renamed "1", so a later call finds no "15_" row and adds no
+                // second clickWeekPack handler.
                 UIEventListener.Get(col.buyBtn).onClick += clickWeekPack;
                 //运营回调方法
                 weekPack = col;

@@ -45,12 +45,17 @@ namespace Game.Tests
 				Assert.True(GameSession.Shown(Shop + "scrollGift"));
 				Assert.False(GameSession.Shown(Shop + "scrollGift/5"));
 				Assert.Equal("60", GameSession.Text(Shop + "scrollGift/2/5/price"));
-				Assert.Equal(new[] { 0f, 300f, 600f, 900f }, new[] { X("scrollGift/2"), X("scrollGift/4"), X("scrollGift/6"), X("scrollGift/23") });
+				Assert.Equal(new[] { 0f, 300f, 600f, 900f, 1200f }, new[] { X("scrollGift/2"), X("scrollGift/4"), X("scrollGift/6"), X("scrollGift/7"), X("scrollGift/23") });
 
 				User.Local.SwitchLanguage((int)Constant.LanguageType.EN);
 				Assert.Equal("Free collect", GameSession.Text(Shop + "scroll/1/1#coin_1/price"));
 				Assert.Equal("4.99USD  Buy", GameSession.Text(Shop + "scroll/2/2#coin_2/price"));
 				Assert.Equal("0.99USD  Buy", GameSession.Text(Shop + "scrollDiamond/1/9#diamond_1/price"));
+
+				User.Local.SwitchLanguage(3);
+				Assert.Equal("免費領取", GameSession.Text(Shop + "scroll/1/1#coin_1/price"));
+				Assert.Equal("30元  購買", GameSession.Text(Shop + "scroll/2/2#coin_2/price"));
+				Assert.Equal("6元  購買", GameSession.Text(Shop + "scrollDiamond/1/9#diamond_1/price"));
 			}
 		}
 
@@ -123,7 +128,8 @@ namespace Game.Tests
 				Assert.Equal(90, User.Local.PbCurrency.diamond);
 				Assert.True(GameSession.Shown(Shop + "scrollGift/22/5/text"));
 				Assert.False(GameSession.Shown(Shop + "scrollGift/22/5/price"));
-				Assert.Equal(new[] { 0f, 300f, 600f }, new[] { X("scrollGift/4"), X("scrollGift/6"), X("scrollGift/22") });
+				Assert.Equal(new[] { 0f, 300f, 600f, 900f }, new[] { X("scrollGift/4"), X("scrollGift/6"), X("scrollGift/7"), X("scrollGift/22") });
+				Assert.False(GameSession.Shown(Shop + "scrollGift/7/13/text"));
 				game.Do("click " + Shop + "scrollGift/22/5");
 				game.Frames(10);
 				Assert.Single(game.Got<C2SDiamondBuy>(1075));
