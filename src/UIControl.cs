@@ -202,7 +202,7 @@ public class UIControl : MonoBehaviour {
 		confirmExitPanel.SetActive (false);
 		setPanel.SetActive (true);
 		set.SetActive (true);
-		about.SetActive (true);
+		SwitchButton ();
 		exchange.SetActive (true);
 		bg.SetActive (true);
 
