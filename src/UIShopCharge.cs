@@ -102,7 +102,7 @@ public class UIShopCharge : MonoBehaviour
 
     void ChangeLanguage() 
     {
-        if (GL.Language == 1 || GL.Language == 3)//中文、繁体
+        if (GL.Language == (int)Constant.LanguageType.ZH || GL.Language == 3)//中文、繁体
         {
             string suffix = GL.Language == 3 ? "元  購買" : "元  购买";
             for (int i = 1; i <= 3; i++)
@@ -131,7 +131,7 @@ public class UIShopCharge : MonoBehaviour
                 firstPack.price.text = GameSettings.TORVATRAShopCfg.GetData(13).rmb / 100 + suffix;
             }
         }
-        else if (GL.Language == 2)//英文
+        else if (GL.Language == (int)Constant.LanguageType.EN)//英文
         {
             string suffix = "USD  Buy";
             for (int i = 1; i <= 3; i++)
@@ -322,8 +322,8 @@ public class UIShopCharge : MonoBehaviour
             coinsGrid.onCustomSort += SortByLevelID;
             // The grids sort by their children's names, so the name rules set above decide the
             // display order.
-            diamondGrid.GetComponent<UIGrid>().onCustomSort += SortByLevelID;
-            giftGrid.GetComponent<UIGrid>().onCustomSort += SortByLevelID;
+            diamondGrid.onCustomSort += SortByLevelID;
+            giftGrid.onCustomSort += SortByLevelID;
             UIEventListener.Get(selectCoins).onClick += SwitchSecondTabs;
             UIEventListener.Get(selectDiamond).onClick += SwitchSecondTabs;
             UIEventListener.Get(selectGift).onClick += SwitchSecondTabs;
@@ -449,8 +449,8 @@ public class UIShopCharge : MonoBehaviour
     {
         // A positive value is the shortfall. For example, a cost of 100 with 30 owned gives 70,
         // which is shown as the amount still needed.
-        int myDiamond = GameSettings.TORVATRAShopGiftCfg.GetData(int.Parse(go.name)).diamond - User.Local.PbCurrency.diamond;
-        if (myDiamond <= 0)
+        int missingDiamond = GameSettings.TORVATRAShopGiftCfg.GetData(int.Parse(go.name)).diamond - User.Local.PbCurrency.diamond;
+        if (missingDiamond <= 0)
         {
             // The purchase is sent only when the current diamonds cover the cost. Zero or negative
             // means there is enough.
@@ -458,17 +458,17 @@ public class UIShopCharge : MonoBehaviour
         }
         else
         {
-            if (GL.Language == 1)//中文
+            if (GL.Language == (int)Constant.LanguageType.ZH)//中文
             {
-                GeneralFrame.Instance.ShowFrame("[000000]钻石不足", string.Format("[000000]您的钻石不足，是否前往购买？\n当前拥有 [E47833]{0}[000000] 钻石，还需要 [E47833]{1}[000000] 即可购买", User.Local.PbCurrency.diamond, myDiamond), NoEnoughDiamond);
+                GeneralFrame.Instance.ShowFrame("[000000]钻石不足", string.Format("[000000]您的钻石不足，是否前往购买？\n当前拥有 [E47833]{0}[000000] 钻石，还需要 [E47833]{1}[000000] 即可购买", User.Local.PbCurrency.diamond, missingDiamond), NoEnoughDiamond);
             }
-            else if (GL.Language == 2)//英文
+            else if (GL.Language == (int)Constant.LanguageType.EN)//英文
             {
-                GeneralFrame.Instance.ShowFrame("[000000]Lack of diamonds", string.Format("[000000]Your diamond is insufficient, whether to go to buy?  Currently with [E47833]{0}[000000] diamond, you also need [E47833]{1}[000000] to buy", User.Local.PbCurrency.diamond, myDiamond), NoEnoughDiamond);
+                GeneralFrame.Instance.ShowFrame("[000000]Lack of diamonds", string.Format("[000000]Your diamond is insufficient, whether to go to buy?  Currently with [E47833]{0}[000000] diamond, you also need [E47833]{1}[000000] to buy", User.Local.PbCurrency.diamond, missingDiamond), NoEnoughDiamond);
             }
             else if (GL.Language == 3)//繁体
             {
-                GeneralFrame.Instance.ShowFrame("[000000]鑽石不足", string.Format("[000000]您的鑽石不足，是否前往購買？\n當前擁有 [E47833]{0}[000000] 鑽石，還需要 [E47833]{1}[000000] 即可購買", User.Local.PbCurrency.diamond, myDiamond), NoEnoughDiamond);
+                GeneralFrame.Instance.ShowFrame("[000000]鑽石不足", string.Format("[000000]您的鑽石不足，是否前往購買？\n當前擁有 [E47833]{0}[000000] 鑽石，還需要 [E47833]{1}[000000] 即可購買", User.Local.PbCurrency.diamond, missingDiamond), NoEnoughDiamond);
             }
         }
     }
@@ -664,7 +664,7 @@ public class UIShopCharge : MonoBehaviour
             Debug.LogError("刷新了礼包111111111111111111111111");
             if (firstPack != null)
             {
-                firstPack.itemObj.gameObject.SetActive(false);
+                firstPack.itemObj.SetActive(false);
             }
             int id = 15;
             Transform item = transform.FindChild("scrollGift/" + id + "_");
@@ -697,7 +697,7 @@ public class UIShopCharge : MonoBehaviour
             Debug.LogError("刷新了礼包2222222222222222222222");
             if (weekPack != null)
             {
-                weekPack.itemObj.gameObject.SetActive(false);
+                weekPack.itemObj.SetActive(false);
             }
             giftGrid.Reposition();
             giftGrid.repositionNow = true;
