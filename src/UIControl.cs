@@ -65,7 +65,7 @@ public class UIControl : MonoBehaviour {
 		{
 			AudioManger.Instance.PlayGeneAudioClose(AudioCfg.Audio.mainButton);
 		}
-		gameObject.transform.gameObject.SetActive(false);
+		gameObject.SetActive(false);
 		if (GameCtrlManager.Instance != null)
 		{
 			GameCtrlManager.Instance.ETCControl.SetMaskUGUI(false);

@@ -176,13 +176,13 @@ public class UISuggest : MonoBehaviour {
 	{
 		if (!User.Local.IsOnCheck)
 		{
-			tap1.gameObject.SetActive(true);
-			tap2.gameObject.SetActive(true);
+			tap1.SetActive(true);
+			tap2.SetActive(true);
 		}
 		else
 		{
-			tap1.gameObject.SetActive(false);
-			tap2.gameObject.SetActive(false);
+			tap1.SetActive(false);
+			tap2.SetActive(false);
 		}
 			
 		// Exactly one of the two submit buttons is active: firstSubmit when the count is 0, submit
