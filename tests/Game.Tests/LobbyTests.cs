@@ -10,7 +10,7 @@ namespace Game.Tests
 		const string ScrollView = "\"NoticePanel/Scroll View\"";
 
 		/// <summary>
-		/// J2: a page per notice; a drag moves the index by one and the panel eases to it.
+		/// A page per notice; a drag moves the index by one and the panel eases to it.
 		/// </summary>
 		[Fact]
 		public void Notice_carousel_pages_by_drag()
@@ -52,7 +52,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J3: the map list moves by one item a drag.
+		/// The map list moves by one item a drag.
 		/// </summary>
 		[Fact]
 		public void Map_list_pages_by_drag()
@@ -71,7 +71,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J4: the settings open on the set tab with full-size tabs and the hints, ask for an ad,
+		/// The settings open on the set tab with full-size tabs and the hints, ask for an ad,
 		/// and close.
 		/// </summary>
 		[Fact]
@@ -119,7 +119,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J5: exit in the lobby ends the analytics session and quits.
+		/// Exit in the lobby ends the analytics session and quits.
 		/// </summary>
 		[Fact]
 		public void Exit_in_the_lobby_quits()
@@ -153,7 +153,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J8: a good code clears the message and pops up each granted item, the next one after
+		/// A good code clears the message and pops up each granted item, the next one after
 		/// the pop-up is closed.
 		/// </summary>
 		[Fact]
@@ -205,7 +205,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J9: the chosen category and the text are sent; the form is reset and hidden, the thanks
+		/// The chosen category and the text are sent; the form is reset and hidden, the thanks
 		/// shown, and next time the other submit button shows.
 		/// </summary>
 		[Fact]
@@ -258,7 +258,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J10: the update prompt shows the server's text; confirm opens the platform's store.
+		/// The update prompt shows the server's text; confirm opens the platform's store.
 		/// </summary>
 		[Fact]
 		public void Update_prompt_opens_the_store()

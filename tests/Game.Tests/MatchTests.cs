@@ -50,7 +50,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J6: in a live match the exit asks first, with property 24's number; confirm leaves.
+		/// In a live match the exit asks first, with property 24's number; confirm leaves.
 		/// </summary>
 		[Fact]
 		public void Exit_from_a_live_match_asks_then_leaves()
@@ -103,7 +103,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J7: waiting for the roles, the exit leaves at once and closes the result panel.
+		/// Waiting for the roles, the exit leaves at once and closes the result panel.
 		/// </summary>
 		[Fact]
 		public void Exit_from_a_waiting_room_leaves_at_once()

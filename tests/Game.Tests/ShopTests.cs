@@ -21,7 +21,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J11: rows from the config, sorted by list; prices per language, refreshed by a switch;
+		/// Rows from the config, sorted by list; prices per language, refreshed by a switch;
 		/// coin slot 1 free; tabs switch views and sprites; gift slot 4 hidden with no ad.
 		/// </summary>
 		[Fact]
@@ -77,7 +77,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J12: the store's billing answers unpaid and nothing is granted; the analytics event
+		/// The store's billing answers unpaid and nothing is granted; the analytics event
 		/// follows.
 		/// </summary>
 		[Fact]
@@ -113,7 +113,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J13: enough diamonds buy the gift: the row shows bought, sorts after the unbought ones
+		/// Enough diamonds buy the gift: the row shows bought, sorts after the unbought ones
 		/// and buys no more.
 		/// </summary>
 		[Fact]
@@ -162,7 +162,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J14: the first pack and the weekly pack copy their text and toast; coin slot 1 opens the
+		/// The first pack and the weekly pack copy their text and toast; coin slot 1 opens the
 		/// WeChat popup, whose button opens the settings on the exchange page.
 		/// </summary>
 		[Fact]
@@ -207,7 +207,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J15: with an activity to collect, Receive is shown and claims it.
+		/// With an activity to collect, Receive is shown and claims it.
 		/// </summary>
 		[Fact]
 		public void Activity_reward_is_claimed()

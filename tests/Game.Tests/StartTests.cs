@@ -6,7 +6,7 @@ namespace Game.Tests
 	public class StartTests
 	{
 		/// <summary>
-		/// J0: the loading screen, then the lobby, with the stand-in's user in User.Local.
+		/// The loading screen, then the lobby, with the stand-in's user in User.Local.
 		/// </summary>
 		[Fact]
 		public void Start_logs_in_and_shows_the_lobby()
@@ -51,7 +51,7 @@ namespace Game.Tests
 		}
 
 		/// <summary>
-		/// J1: a toast under the camera with the key's text in the current language, tweened in.
+		/// A toast under the camera with the key's text in the current language, tweened in.
 		/// </summary>
 		[Fact]
 		public void Toast_shows_the_localized_text_of_its_key()
